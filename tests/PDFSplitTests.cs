@@ -64,17 +64,17 @@ namespace iTextTool.Tests
             return (T)mForm.Controls.Find(name, true).Single();
         }
 
-        private void set(string field, object value)
+        private static FieldInfo field(string name)
         {
-            typeof(PDFSplit).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(mForm, value);
+            return typeof(PDFSplit).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
         }
 
         // Runs the extraction that btExtract_Click starts once the save dialog has answered.
         private int[] extract(string method, string source)
         {
             string output = Path.Combine(mDir, Guid.NewGuid() + ".pdf");
-            set("mSrcPath", source);
-            ((SaveFileDialog)typeof(PDFSplit).GetField("saveFileDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mForm)).FileName = output;
+            field("mSrcPath").SetValue(mForm, source);
+            ((SaveFileDialog)field("saveFileDialog1").GetValue(mForm)).FileName = output;
             try
             {
                 typeof(PDFSplit).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mForm, null);
