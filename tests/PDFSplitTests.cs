@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -170,7 +169,7 @@ namespace iTextTool.Tests
             string source = makeSource(2, "owner");
             control<TextBox>("tbRangePageStart").Text = "1";
             control<TextBox>("tbRangePageEnd").Text = "2";
-            Assert.ThrowsAny<Exception>(() => extract("extractRangePage", source));
+            Assert.Contains("owner password", Assert.ThrowsAny<Exception>(() => extract("extractRangePage", source)).Message);
             control<TextBox>("tbPassword").Text = "owner";
             Assert.Equal(new[] { 1, 2 }, extract("extractRangePage", source));
         }
