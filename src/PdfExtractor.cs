@@ -20,24 +20,29 @@ namespace iTextTool
             PdfReader reader = null;
             Document sourceDocument = null;
             PdfImportedPage importedPage = null;
+            System.IO.FileStream outputStream = null;
 
             try
             {
                 // The password is passed as UTF-8 bytes; an empty string gives an empty array.
                 reader = new PdfReader(sourcePdfPath, Encoding.UTF8.GetBytes(password));
                 sourceDocument = new Document(reader.GetPageSizeWithRotation(pageNumber));
-                PdfCopy pdfCopyProvider = new PdfCopy(sourceDocument, new System.IO.FileStream(outputPdfPath, System.IO.FileMode.Create));
+                outputStream = new System.IO.FileStream(outputPdfPath, System.IO.FileMode.Create);
+                PdfCopy pdfCopyProvider = new PdfCopy(sourceDocument, outputStream);
 
 
                 sourceDocument.Open();
                 importedPage = pdfCopyProvider.GetImportedPage(reader, pageNumber);
                 pdfCopyProvider.AddPage(importedPage);
                 sourceDocument.Close();
+                outputStream.Close();
                 reader.Close();
 
             }
             catch (Exception e)
             {
+                outputStream?.Close();
+                reader?.Close();
                 throw e;
             }
         }
@@ -52,6 +57,7 @@ namespace iTextTool
             Document sourceDocument = null;
             PdfCopy pdfCopyProvider = null;
             PdfImportedPage importedPage = null;
+            System.IO.FileStream outputStream = null;
 
             try
             {
@@ -60,7 +66,8 @@ namespace iTextTool
                 // imported page's own size.
                 sourceDocument = new Document(reader.GetPageSizeWithRotation(startPage));
                 // FileMode.Create truncates an existing file before any page is read.
-                pdfCopyProvider = new PdfCopy(sourceDocument, new System.IO.FileStream(outputPdfPath, System.IO.FileMode.Create));
+                outputStream = new System.IO.FileStream(outputPdfPath, System.IO.FileMode.Create);
+                pdfCopyProvider = new PdfCopy(sourceDocument, outputStream);
 
 
                 sourceDocument.Open();
@@ -72,11 +79,14 @@ namespace iTextTool
                 }
 
                 sourceDocument.Close();
+                outputStream.Close();
                 reader.Close();
 
             }
             catch (Exception e)
             {
+                outputStream?.Close();
+                reader?.Close();
                 throw e;
             }
         }
@@ -92,12 +102,14 @@ namespace iTextTool
             Document sourceDocument = null;
             PdfCopy pdfCopyProvider = null;
             PdfImportedPage importedPage = null;
+            System.IO.FileStream outputStream = null;
 
             try
             {
                 reader = new PdfReader(sourcePdfPath, Encoding.UTF8.GetBytes(password));
                 sourceDocument = new Document(reader.GetPageSizeWithRotation(extractThesePages[0]));
-                pdfCopyProvider = new PdfCopy(sourceDocument, new System.IO.FileStream(outputPdfPath, System.IO.FileMode.Create));
+                outputStream = new System.IO.FileStream(outputPdfPath, System.IO.FileMode.Create);
+                pdfCopyProvider = new PdfCopy(sourceDocument, outputStream);
 
                 sourceDocument.Open();
 
@@ -109,11 +121,14 @@ namespace iTextTool
                 }
 
                 sourceDocument.Close();
+                outputStream.Close();
                 reader.Close();
 
             }
             catch (Exception e)
             {
+                outputStream?.Close();
+                reader?.Close();
                 throw e;
             }
         }

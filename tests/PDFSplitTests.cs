@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -12,11 +13,14 @@ namespace iTextTool.Tests
     public class PDFSplitTests : IDisposable
     {
         private readonly string mDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        // Every extraction writes here, so each one needs the one before it to have released the file.
+        private readonly string mOutput;
         private readonly PDFSplit mForm = new PDFSplit();
 
         public PDFSplitTests()
         {
             Directory.CreateDirectory(mDir);
+            mOutput = Path.Combine(mDir, "output.pdf");
             mForm.Show();
         }
 
@@ -31,7 +35,8 @@ namespace iTextTool.Tests
         {
             string path = Path.Combine(mDir, "source.pdf");
             Document document = new Document(new Rectangle(101, 200));
-            PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
+            FileStream stream = new FileStream(path, FileMode.Create);
+            PdfWriter writer = PdfWriter.GetInstance(document, stream);
             if (ownerPassword != null)
             {
                 writer.SetEncryption(null, System.Text.Encoding.UTF8.GetBytes(ownerPassword), PdfWriter.AllowPrinting, PdfWriter.STANDARD_ENCRYPTION_128);
@@ -47,6 +52,7 @@ namespace iTextTool.Tests
                 document.Add(new Paragraph("page " + i));
             }
             document.Close();
+            stream.Close();
             return path;
         }
 
@@ -56,6 +62,12 @@ namespace iTextTool.Tests
             int[] pages = Enumerable.Range(1, reader.NumberOfPages).Select(i => (int)reader.GetPageSize(i).Width - 100).ToArray();
             reader.Close();
             return pages;
+        }
+
+        private void failsAndReleasesOutput(Action extraction)
+        {
+            Assert.ThrowsAny<Exception>(extraction);
+            File.Open(mOutput, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
 
         private T control<T>(string name) where T : Control
@@ -71,9 +83,8 @@ namespace iTextTool.Tests
         // Runs the extraction that btExtract_Click starts once the save dialog has answered.
         private int[] extract(string method, string source)
         {
-            string output = Path.Combine(mDir, Guid.NewGuid() + ".pdf");
             field("mSrcPath").SetValue(mForm, source);
-            ((SaveFileDialog)field("saveFileDialog1").GetValue(mForm)).FileName = output;
+            ((SaveFileDialog)field("saveFileDialog1").GetValue(mForm)).FileName = mOutput;
             try
             {
                 typeof(PDFSplit).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mForm, null);
@@ -82,7 +93,7 @@ namespace iTextTool.Tests
             {
                 throw e.InnerException;
             }
-            return pagesOf(output);
+            return pagesOf(mOutput);
         }
 
         private bool[] enabled(params string[] names)
@@ -138,9 +149,9 @@ namespace iTextTool.Tests
             control<TextBox>("tbRangePageEnd").Text = "4";
             Assert.Equal(new[] { 2, 3, 4 }, extract("extractRangePage", source));
 
-            string single = Path.Combine(mDir, "single.pdf");
-            new PdfExtractor().ExtractPage(source, single, 5);
-            Assert.Equal(new[] { 5 }, pagesOf(single));
+            new PdfExtractor().ExtractPage(source, mOutput, 5);
+            Assert.Equal(new[] { 5 }, pagesOf(mOutput));
+            failsAndReleasesOutput(() => new PdfExtractor().ExtractPages(source, mOutput, 4, 6));
         }
 
         [Fact]
@@ -152,6 +163,7 @@ namespace iTextTool.Tests
             Assert.Equal(new[] { 3, 1, 2 }, extract("extractDesignatePage", source));
             control<CheckBox>("chkDesignatePagesSort").Checked = true;
             Assert.Equal(new[] { 1, 2, 3 }, extract("extractDesignatePage", source));
+            failsAndReleasesOutput(() => new PdfExtractor().ExtractPages(source, mOutput, new List<int> { 1, 4 }));
         }
 
         [Fact]
@@ -172,6 +184,7 @@ namespace iTextTool.Tests
             Assert.Contains("owner password", Assert.ThrowsAny<Exception>(() => extract("extractRangePage", source)).Message);
             control<TextBox>("tbPassword").Text = "owner";
             Assert.Equal(new[] { 1, 2 }, extract("extractRangePage", source));
+            failsAndReleasesOutput(() => new PdfExtractor().ExtractPage(source, mOutput, 1));
         }
     }
 }
