@@ -98,8 +98,8 @@ namespace iTextTool
             if (rbRangePage.Checked == true)
             {
                 // The checks run in order and short-circuit, so an empty box is reported before
-                // int.Parse is reached. Start greater than end passes here and then copies no
-                // pages, since the loop in ExtractPages never runs.
+                // int.Parse is reached. Start greater than end passes here; ExtractPages then copies
+                // no pages and throws, which is reported after the save dialog.
                 if (string.IsNullOrEmpty(tbRangePageStart.Text) ||
                     string.IsNullOrEmpty(tbRangePageEnd.Text) ||
                     int.Parse(tbRangePageStart.Text) < 1 ||
@@ -128,17 +128,27 @@ namespace iTextTool
                 rtbMessage.ForeColor = Color.Black;
                 rtbMessage.Text = "Converting....\n";
 
-                if (rbRangePage.Checked == true)
+                try
                 {
-                    extractRangePage();
+                    if (rbRangePage.Checked == true)
+                    {
+                        extractRangePage();
+                    }
+                    else if (rbDesignatePage.Checked == true)
+                    {
+                        extractDesignatePage();
+                    }
+                    else if (rbMultiplePage.Checked == true)
+                    {
+                        extractMultiplePage();
+                    }
                 }
-                else if (rbDesignatePage.Checked == true)
+                catch (Exception)
                 {
-                    extractDesignatePage();
-                }
-                else if (rbMultiplePage.Checked == true)
-                {
-                    extractMultiplePage();
+                    // An entry that is not a number, a page the source does not have or a missing owner
+                    // password ends here.
+                    MessageBox.Show("Invalid value entered.", "", MessageBoxButtons.OK);
+                    return;
                 }
 
                 rtbMessage.ForeColor = Color.Green;
