@@ -10,10 +10,6 @@ namespace iTextTool
         /// Holds no duplicate check, so a control added twice is toggled twice.
         /// </summary>
         private List<Control> mControlGroup = new List<Control>();
-        /// <summary>
-        /// The flags are set only inside the loops, so on an empty group they keep their previous
-        /// value whatever is assigned.
-        /// </summary>
         private bool mControlsEnabled = false;
         private bool mControlsShowed = false;
 
@@ -62,26 +58,25 @@ namespace iTextTool
 
         private void enableControls(bool enabled)
         {
+            mControlsEnabled = enabled;
             foreach (Control ctl in this.mControlGroup)
             {
                 ctl.Enabled = enabled;
-                mControlsEnabled = enabled;
             }
         }
 
         private void showControls(bool show)
         {
+            mControlsShowed = show;
             foreach (Control ctl in this.mControlGroup)
             {
                 if (show == true)
                 {
                     ctl.Show();
-                    mControlsShowed = true;
                 }
                 else
                 {
                     ctl.Hide();
-                    mControlsShowed = false;
                 }
             }
         }
